@@ -418,11 +418,12 @@ namespace Terminal_by_zenlaLia
                         {
                             //Использую BigggInteger для того что бы было работать с числами больше int32
                             BigInteger k = BigInteger.Parse(Temp_Array[l], System.Globalization.NumberStyles.None);
-                            // The bytes go out little-endian with a possible sign byte. 255 is
-                            // sent as FF 00 and 256 as 00 01, because no sign byte is trimmed on
-                            // this path.
+                            // The bytes go out little-endian. The trailing 0x00 sign byte is
+                            // dropped as in the HEX branch, so 255 is sent as FF, 256 as 00 01
+                            // and 0 as one 00 byte.
                             byte[] value = k.ToByteArray();
-                            port.Write(value, 0, value.Length);
+                            int length = (value.Length > 1 && value[value.Length - 1] == 0) ? value.Length - 1 : value.Length;
+                            port.Write(value, 0, length);
                         }
                         // The line endings are written only after every number has parsed and been
                         // sent. A parse error on a later entry stops the loop, but the entries
