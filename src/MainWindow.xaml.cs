@@ -25,8 +25,6 @@ namespace Terminal_by_zenlaLia
         byte PortFlag = 0;                                  //Флаг порта: 0-закрыт, 1-открыт
         string SelectedPort;                                //Переменная определяет, какой порт выбран
         string SelectedBaudString;                          //Переменная определяем, какая скорость выбрана в ListBox
-        int ReciveArrayCount;                               //Счетчик для процедуры DataReceivedHandler
-        int ReciveArrayLength;                              //Длина массива byte[] buffer в процедуре DataReceivedHandler
         string SelectedCoded;                               //Переменная определяет выбранную форму приема информации.
                                                             //В ComboBox "CodedList"
         string SelectedTransmitCoded;                       //Переменная определяет выбранную форму передачи информации.
@@ -72,8 +70,9 @@ namespace Terminal_by_zenlaLia
                     port = new SerialPort();                                //Создание порта                                                          
                     port.PortName = SelectedPort;                           //Назначаю порту имя COM1 и т.д.
                     // Text that is not a number, including the literal "Custom", throws
-                    // FormatException. A value of zero or less is rejected by BaudRate with
-                    // ArgumentOutOfRangeException. Both are caught below.
+                    // FormatException, and a number too large for Int32 throws OverflowException.
+                    // A value of zero or less is rejected by BaudRate with
+                    // ArgumentOutOfRangeException. All are caught below.
                     port.BaudRate = Convert.ToInt32(SelectedBaudString);    //Назначаю порту скорость приема-передачи
                     port.DataBits = ((int)8);                               //Назначаю порту длину байта в битах. Длина стартового бита-1. Его не меняю
                     // The handler is attached before Open so that no DataReceived event raised by
@@ -93,10 +92,16 @@ namespace Terminal_by_zenlaLia
                                                     + "\nОтказано в доступе к порту " + SelectedPort + "\n");
                     PortStatusLabel.Content = "Error";
                 }
-                catch (ArgumentOutOfRangeException)
+                catch (Exception ex) when (ex is ArgumentOutOfRangeException || ex is OverflowException)
                 {
                     ErrorMessageTextBox.AppendText("An invalid port speed " + SelectedPort
                                                     + "\nЗадана неверная скорость порта " + SelectedPort + "\n");
+                    PortStatusLabel.Content = "Error";
+                }
+                catch (ArgumentException)
+                {
+                    // PortName refuses an empty name, which is what is selected when no port is found.
+                    ErrorMessageTextBox.AppendText("No port is selected\nПорт не выбран\n");
                     PortStatusLabel.Content = "Error";
                 }
                 catch (FormatException)
@@ -120,9 +125,9 @@ namespace Terminal_by_zenlaLia
             }
         }
         /// <summary>
-        /// Raised by SerialPort on a worker thread, not the UI thread. Dispatcher.Invoke is
-        /// synchronous, so this thread waits until the received bytes have been written to the
-        /// TextBox.
+        /// Raised by SerialPort on a worker thread, not the UI thread. Dispatcher.BeginInvoke
+        /// queues the output and returns, so port.Close on the UI thread never waits for a
+        /// handler that is itself waiting for the UI thread.
         /// </summary>
         private void DataReceivedHandler(object sender, SerialDataReceivedEventArgs e)
         {
@@ -132,14 +137,13 @@ namespace Terminal_by_zenlaLia
             // picked up by a later DataReceived event.
             sp.Read(buffer, 0, buffer.Length);                              //Принимаю с порта в буфер. От 0 до длины буфера. В действительности выводится то, что пришло.
 
-            ReciveArrayCount = 0;                                           //Обнуляю счетчик
-            // These fields are set here, outside the lambda. They are read inside Invoke, and
-            // because Invoke blocks, a second event on this thread cannot overwrite them before
-            // the UI has used them.
-            ReciveArrayLength = buffer.Length;                              //Определяю размер массива buffer
+            int ReciveArrayCount = 0;                                       //Обнуляю счетчик
+            // The counter and the length are locals, so each queued output keeps its own and a
+            // later event cannot change them while the UI is still writing this buffer.
+            int ReciveArrayLength = buffer.Length;                          //Определяю размер массива buffer
             //Данные пришли в отдельном потоке, соответственно, что бы вывести данные в Label или в TextxBox .AppendText надо обратиться
-            //к потоку где они созданы, к Dispatcher.Invoke. А уже из dispatcher.Invoke обратиться к форме.
-            this.Dispatcher.Invoke(new Action(() =>
+            //к потоку где они созданы, к Dispatcher.BeginInvoke. А уже из dispatcher.BeginInvoke обратиться к форме.
+            this.Dispatcher.BeginInvoke(new Action(() =>
             {
                 //--Если приняли данные в DEC формате--
                 if (SelectedCoded == "Dec")
@@ -225,7 +229,8 @@ namespace Terminal_by_zenlaLia
             }
             else
             {
-                SelectedPort = PortList.SelectedItem.ToString();
+                // With no ports the list is empty and nothing is selected, so the port is "".
+                SelectedPort = Convert.ToString(PortList.SelectedItem);
             }
         }
         private void PortList_DropDownOpened(object sender, EventArgs e)
@@ -238,8 +243,8 @@ namespace Terminal_by_zenlaLia
         {
             // The choice is written to settings at once, but settings reach disk only when the
             // window closes.
-            SelectedPort = PortList.SelectedItem.ToString();
-            Properties.Settings.Default.PortDefault = PortList.SelectedItem.ToString();
+            SelectedPort = Convert.ToString(PortList.SelectedItem);
+            Properties.Settings.Default.PortDefault = Convert.ToString(PortList.SelectedItem);
         }
         //----------------
         //----------------BaurateList
