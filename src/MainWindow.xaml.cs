@@ -74,7 +74,7 @@ namespace Terminal_by_zenlaLia
                     // A value of zero or less is rejected by BaudRate with
                     // ArgumentOutOfRangeException. All are caught below.
                     port.BaudRate = Convert.ToInt32(SelectedBaudString);    //Назначаю порту скорость приема-передачи
-                    port.DataBits = ((int)8);                               //Назначаю порту длину байта в битах. Длина стартового бита-1. Его не меняю
+                    port.DataBits = 8;                                      //Назначаю порту длину байта в битах. Длина стартового бита-1. Его не меняю
                     // The handler is attached before Open so that no DataReceived event raised by
                     // this instance is missed.
                     port.DataReceived += DataReceivedHandler;               //Событие на прием байта
@@ -151,7 +151,7 @@ namespace Terminal_by_zenlaLia
                     ReciveArrayCount = 0;                           //Обнуляю счетчик
                     while (ReciveArrayCount < ReciveArrayLength)    //Запускаю цикл вывода данных на принемающее поле
                     {
-                        ReceivedText.AppendText(Convert.ToInt32(buffer[ReciveArrayCount]).ToString() + "  "); //Запись в поле
+                        ReceivedText.AppendText(buffer[ReciveArrayCount].ToString() + "  ");                   //Запись в поле
                         ReciveArrayCount++;                                                                     //Увеличение счетчика на единицу
                     }
                 }
@@ -180,9 +180,8 @@ namespace Terminal_by_zenlaLia
                     ReciveArrayCount = 0;                           //Обнуляю счетчик
                     while (ReciveArrayCount < ReciveArrayLength)    //Запускаю цикл вывода данных на принемающее поле
                     {
-                        // Each byte is padded to eight binary digits, so 5 is shown as "00000101
-                        // ".
-                        ReceivedText.AppendText(Convert.ToString(buffer[ReciveArrayCount], 2).PadLeft(8, Convert.ToChar("0")) + "  "); //Запись в поле
+                        // Each byte is padded to eight binary digits, so 5 is shown as "00000101  ".
+                        ReceivedText.AppendText(Convert.ToString(buffer[ReciveArrayCount], 2).PadLeft(8, '0') + "  "); //Запись в поле
                         ReciveArrayCount++;                                                                     //Увеличение счетчика на единицу
                     }
                 }
@@ -494,7 +493,7 @@ namespace Terminal_by_zenlaLia
                 {
                     // Sends the text exactly as typed, encoded with the same ANSI code page used
                     // for display on receive.
-                    byte[] value = System.Text.Encoding.Default.GetBytes(Convert.ToString(TransmitText.Text));
+                    byte[] value = System.Text.Encoding.Default.GetBytes(TransmitText.Text);
                     port.Write(value, 0, value.Length);
                     _n_r_Status();
                 }
