@@ -420,7 +420,7 @@ namespace Terminal_by_zenlaLia
                         string[] Temp_Array = TransmitText.Text.Split(Delimiter, StringSplitOptions.RemoveEmptyEntries);    //Перенос введенной строки в буфер разделяя их переменной Delimiter
                         for (int l = 0; l <= Temp_Array.Length - 1; l++)
                         {
-                            //Использую BigggInteger для того что бы было работать с числами больше int32
+                            //Использую BigInteger для того что бы было работать с числами больше int32
                             BigInteger k = BigInteger.Parse(Temp_Array[l], System.Globalization.NumberStyles.None);
                             // The bytes go out little-endian. The trailing 0x00 sign byte is
                             // dropped as in the HEX branch, so 255 is sent as FF, 256 as 00 01
@@ -463,7 +463,7 @@ namespace Terminal_by_zenlaLia
                         //---------------------------
                         for (int l = 0; l <= Temp_Array.Length - 1; l++)
                         {
-                            //Использую BigggInteger для того что бы было работать с числами больше int32
+                            //Использую BigInteger для того что бы было работать с числами больше int32
                             BigInteger k = BigInteger.Parse(Temp_Array[l], System.Globalization.NumberStyles.HexNumber);
                             //-visual studio автоматически добавляет лишний 00, это не проверяется НЕ ВЛИЯЕТ НА ПРИЕМ!
                             byte[] value = k.ToByteArray();
